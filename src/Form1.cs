@@ -114,9 +114,8 @@ namespace shitty_clicker
                         rn_count++; // increments it by one is cpc
 
                         cpc = rn_count.ToString(); // calculates the right cpc
-                        // New price is twice the old one minus 5: 25 becomes 45, then 85, 165. The
-                        // self-assignment inside changes nothing beyond that.
-                        price = price += price - 5;
+                        // New price is twice the old one minus 5: 25 becomes 45, then 85, 165.
+                        price += price - 5;
                         one_more_price.Text = price.ToString(); // sets price back to proper price
                         one_bought++; // increases buy count 
                     }
@@ -146,7 +145,7 @@ namespace shitty_clicker
 
                         cpc = rn_count.ToString();
                         // Same pricing rule: 50 becomes 95, then 185.
-                        price = price += price - 5;
+                        price += price - 5;
                         two_more_price.Text = price.ToString();
                         two_bought++;
                     }
@@ -178,7 +177,7 @@ namespace shitty_clicker
 
                         cpc = rn_count.ToString();
                         // 300 becomes 595, then 1185.
-                        price = price += price - 5;
+                        price += price - 5;
                         mult_price.Text = price.ToString();
                         mult_bought++;
                     }
