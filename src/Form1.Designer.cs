@@ -18,7 +18,7 @@ namespace shitty_clicker
         private System.Windows.Forms.Button one_more;
         private System.Windows.Forms.Button two_more;
         private System.Windows.Forms.Button mult_rate;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button wash_cookie;
         private string cpc = "1"; // how many coookies each time you clik 
         private System.Windows.Forms.Label one_more_price;
         private System.Windows.Forms.Label two_more_price;
@@ -41,7 +41,7 @@ namespace shitty_clicker
             this.one_more = new System.Windows.Forms.Button();
             this.two_more = new System.Windows.Forms.Button();
             this.mult_rate = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.wash_cookie = new System.Windows.Forms.Button();
             this.one_more_price = new System.Windows.Forms.Label();
             this.two_more_price = new System.Windows.Forms.Label();
             this.mult_price = new System.Windows.Forms.Label();
@@ -133,15 +133,15 @@ namespace shitty_clicker
             this.mult_rate.UseVisualStyleBackColor = true;
             this.mult_rate.Click += new System.EventHandler(this.mult_rate_Click);
             // 
-            // button1
+            // wash_cookie
             // 
-            this.button1.Location = new System.Drawing.Point(3, 129);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(54, 41);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "wash cookies";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.wash_cookie.Location = new System.Drawing.Point(3, 129);
+            this.wash_cookie.Name = "wash_cookie";
+            this.wash_cookie.Size = new System.Drawing.Size(54, 41);
+            this.wash_cookie.TabIndex = 9;
+            this.wash_cookie.Text = "wash cookies";
+            this.wash_cookie.UseVisualStyleBackColor = true;
+            this.wash_cookie.Click += new System.EventHandler(this.wash_cookie_Click);
             // 
             // one_more_price
             // 
@@ -178,7 +178,7 @@ namespace shitty_clicker
             this.Controls.Add(this.mult_price);
             this.Controls.Add(this.two_more_price);
             this.Controls.Add(this.one_more_price);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.wash_cookie);
             this.Controls.Add(this.mult_rate);
             this.Controls.Add(this.two_more);
             this.Controls.Add(this.one_more);

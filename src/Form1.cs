@@ -37,7 +37,7 @@ namespace shitty_clicker
             cookie_thinker(dont_care, thing);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void wash_cookie_Click(object sender, EventArgs e)
         {
 
             string dont_care = "0"; // yay magic numbers

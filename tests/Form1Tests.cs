@@ -57,7 +57,7 @@ namespace shitty_clicker
         {
             Press("maek_cookie");
             Press("maek_cookie");
-            Press("button1");
+            Press("wash_cookie");
             Assert.Equal("0", Text("ill_cookies_count"));
             Assert.Equal("2", Text("washedcookie_count"));
 
