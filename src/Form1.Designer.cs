@@ -14,7 +14,7 @@ namespace shitty_clicker
         private System.Windows.Forms.Label washedcookie_count;
         private System.Windows.Forms.Label wasshed_cookie;
         private System.Windows.Forms.Button maek_cookie;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label shop;
         private System.Windows.Forms.Button one_more;
         private System.Windows.Forms.Button two_more;
         private System.Windows.Forms.Button mult_rate;
@@ -37,7 +37,7 @@ namespace shitty_clicker
             this.washedcookie_count = new System.Windows.Forms.Label();
             this.wasshed_cookie = new System.Windows.Forms.Label();
             this.maek_cookie = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.shop = new System.Windows.Forms.Label();
             this.one_more = new System.Windows.Forms.Button();
             this.two_more = new System.Windows.Forms.Button();
             this.mult_rate = new System.Windows.Forms.Button();
@@ -94,14 +94,14 @@ namespace shitty_clicker
             this.maek_cookie.UseVisualStyleBackColor = true;
             this.maek_cookie.Click += new System.EventHandler(this.maek_cookie_Click);
             // 
-            // label1
+            // shop
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(201, 9);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(36, 13);
-            this.label1.TabIndex = 5;
-            this.label1.Text = "shoup";
+            this.shop.AutoSize = true;
+            this.shop.Location = new System.Drawing.Point(201, 9);
+            this.shop.Name = "shop";
+            this.shop.Size = new System.Drawing.Size(36, 13);
+            this.shop.TabIndex = 5;
+            this.shop.Text = "shoup";
             // 
             // one_more
             // 
@@ -182,7 +182,7 @@ namespace shitty_clicker
             this.Controls.Add(this.mult_rate);
             this.Controls.Add(this.two_more);
             this.Controls.Add(this.one_more);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.shop);
             this.Controls.Add(this.maek_cookie);
             this.Controls.Add(this.washedcookie_count);
             this.Controls.Add(this.wasshed_cookie);
